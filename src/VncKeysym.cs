@@ -40,7 +40,7 @@ public static class VncKeysym
     public const uint AltRight = 0xFFEA;
     public const uint SuperLeft = 0xFFEB;
     public const uint SuperRight = 0xFFEC;
-    public const uint Menu = 0xFFEE;
+    public const uint Menu = 0xFF67;
 
     public const uint CapsLock = 0xFFE5;
     public const uint NumLock = 0xFF7F;
